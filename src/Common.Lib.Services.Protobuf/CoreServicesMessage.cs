@@ -151,9 +151,9 @@ namespace Common.Lib.Services.Protobuf {
         if (field == null || pb::WireFormat.GetTagWireType(tag) != WireType(field)) {
           input.SkipLastField();
         } else if (field.IsMap) {
-          var entry = field.MessageType;
-          object[] pair = { Default(entry.FindFieldByNumber(1)), Default(entry.FindFieldByNumber(2)) };
-          Read(input.ReadBytes().CreateCodedInput(), entry, item => pair[item.FieldNumber - 1], (item, value) => pair[item.FieldNumber - 1] = value);
+          var entryType = field.MessageType;
+          object[] pair = { Default(entryType.FindFieldByNumber(1)), Default(entryType.FindFieldByNumber(2)) };
+          Read(input.ReadBytes().CreateCodedInput(), entryType, entryField => pair[entryField.FieldNumber - 1], (entryField, value) => pair[entryField.FieldNumber - 1] = value);
           ((sc::IDictionary) get(field))[pair[0]] = pair[1];
         } else if (field.IsRepeated) {
           ((sc::IList) get(field)).Add(ReadValue(input, field, null));
